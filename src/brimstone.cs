@@ -112,19 +112,19 @@ namespace Brimstone_Editor
 					string ByteString = BitConverter.ToString(name).Replace("-", "");
 					NameHex.Text = ByteString;
 					Label2.Text = Encoding.ASCII.GetString(name);
-
-					Reader.Close(true, false);
 				} catch (Exception ex) {
+					SaveToolStripMenuItem.Enabled = false;
 					Interaction.MsgBox("Error Reading File!\n" + ex.Message, MsgBoxStyle.Critical, "Error");
 				}
 			}
+			Reader.Close(true, false);
 		}
 
 		public void WriteFile(string FilePath)
 		{
-			IO IO = new IO(FilePath, Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite);
-			Reader Reader = new Reader(FilePath, Endian.Big, 0L, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
 			if (ToolStripStatusLabel2.Text == "542003011") {
+				IO IO = new IO(FilePath, Endian.Big, 0L, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite, System.IO.FileShare.ReadWrite);
+				Reader Reader = new Reader(FilePath, Endian.Big, 0L, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
 				try {
 					Reader.Position = 61441;
 					int x = Reader.ReadInt8();
@@ -147,10 +147,12 @@ namespace Brimstone_Editor
 
 
 
-					IO.Close(true, false);
-					Reader.Close(true, false);
 				} catch (Exception ex) {
 					Interaction.MsgBox("Could not save File!\n" + ex.Message, MsgBoxStyle.Critical, "Error");
+					throw;
+				} finally {
+					IO.Close(true, false);
+					Reader.Close(true, false);
 				}
 			}
 		}
