@@ -109,8 +109,7 @@ namespace Brimstone_Editor
 					NumericUpDown7.Value = Reader.ReadInt16();
 					Reader.Position = 61442;
 					byte[] name = Reader.ReadBytes(x);
-					string ByteString = BitConverter.ToString(name).Replace("-", "");
-					NameHex.Text = ByteString;
+					NameHex.Text = BitConverter.ToString(name).Replace("-", "");
 					Label2.Text = Encoding.ASCII.GetString(name);
 				} catch (Exception ex) {
 					SaveToolStripMenuItem.Enabled = false;
