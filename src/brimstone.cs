@@ -205,12 +205,11 @@ namespace Brimstone_Editor
 			NumericUpDown3.Value = 999999999;
 			Reader.Position = 61441;
 			int x = Reader.ReadInt8();
-			byte[] out1 = new byte[] { 0x3B, 0x9A, 0xC9, 0xFF }; //999,999,999
+			byte[] MaxBytes = new byte[] { 0x3B, 0x9A, 0xC9, 0xFF }; //999,999,999
 			IO.Position = 61442 + x;
-			IO.WriteBytes(out1);
-			byte[] out2 = new byte[] { 0x3B, 0x9A, 0xC9, 0xFF };
+			IO.WriteBytes(MaxBytes);
 			IO.Position = 61442 + x + 5;
-			IO.WriteBytes(out2);
+			IO.WriteBytes(MaxBytes);
 			IO.Close(true, false);
 			Reader.Close(true, false);
 		}
